@@ -31,30 +31,8 @@ namespace MiriDor.App
             this.splitContainer3 = new System.Windows.Forms.SplitContainer();
             this.materialMultiLineTextBox1 = new MaterialSkin.Controls.MaterialMultiLineTextBox();
             this.btnGoToSite = new MaterialSkin.Controls.MaterialButton();
-            this.btnReplaceSelectedRow = new MaterialSkin.Controls.MaterialButton();
-            this.openSwitch = new MaterialSkin.Controls.MaterialSwitch();
-            this.txtKillName = new MaterialSkin.Controls.MaterialTextBox();
-            this.txtKillUpTime = new MaterialSkin.Controls.MaterialTextBox();
-            this.txtKillDownTime = new MaterialSkin.Controls.MaterialTextBox();
-            this.txtKillTime = new MaterialSkin.Controls.MaterialTextBox();
-            this.btnAdd = new MaterialSkin.Controls.MaterialButton();
-            this.btnAddSelectedRowTop = new MaterialSkin.Controls.MaterialButton();
-            this.btnAddSelectedRowBottom = new MaterialSkin.Controls.MaterialButton();
-            this.btnDelAllRow = new MaterialSkin.Controls.MaterialButton();
-            this.btnDelRow = new MaterialSkin.Controls.MaterialButton();
-            this.killListView = new MaterialSkin.Controls.MaterialListView();
-            this.row_id = new System.Windows.Forms.ColumnHeader();
-            this.killName = new System.Windows.Forms.ColumnHeader();
-            this.killUpTime = new System.Windows.Forms.ColumnHeader();
-            this.killDownTime = new System.Windows.Forms.ColumnHeader();
-            this.killTime = new System.Windows.Forms.ColumnHeader();
             this.mainPageTabSelector = new MaterialSkin.Controls.MaterialTabSelector();
             this.btnSaveKaDao = new MaterialSkin.Controls.MaterialButton();
-            this.btnSideFirst = new MaterialSkin.Controls.MaterialButton();
-            this.btnSideSecond = new MaterialSkin.Controls.MaterialButton();
-            this.btnMiddle = new MaterialSkin.Controls.MaterialButton();
-            this.btnLeft = new MaterialSkin.Controls.MaterialButton();
-            this.btnRight = new MaterialSkin.Controls.MaterialButton();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.mainPageTabControl.SuspendLayout();
             this.declarationTabPage.SuspendLayout();
@@ -205,209 +183,6 @@ namespace MiriDor.App
             this.btnGoToSite.UseVisualStyleBackColor = true;
             this.btnGoToSite.Click += new System.EventHandler(this.btnGoToSite_Click);
             // 
-            // btnReplaceSelectedRow
-            // 
-            this.btnReplaceSelectedRow.AccentTextColor = System.Drawing.Color.FromArgb(255, 64, 129);
-            this.btnReplaceSelectedRow.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.btnReplaceSelectedRow.Density = MaterialSkin.Controls.MaterialButton.MaterialButtonDensity.Default;
-            this.btnReplaceSelectedRow.Depth = 0;
-            this.btnReplaceSelectedRow.HighEmphasis = true;
-            this.btnReplaceSelectedRow.Icon = null;
-            this.btnReplaceSelectedRow.Location = new System.Drawing.Point(0, 0);
-            this.btnReplaceSelectedRow.Margin = new System.Windows.Forms.Padding(4, 6, 4, 6);
-            this.btnReplaceSelectedRow.MouseState = MaterialSkin.MouseState.HOVER;
-            this.btnReplaceSelectedRow.Name = "btnReplaceSelectedRow";
-            this.btnReplaceSelectedRow.NoAccentTextColor = System.Drawing.Color.FromArgb(63, 81, 181);
-            this.btnReplaceSelectedRow.Size = new System.Drawing.Size(75, 36);
-            this.btnReplaceSelectedRow.TabIndex = 0;
-            this.btnReplaceSelectedRow.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Contained;
-            this.btnReplaceSelectedRow.UseAccentColor = false;
-            // 
-            // openSwitch
-            // 
-            this.openSwitch.Depth = 0;
-            this.openSwitch.Location = new System.Drawing.Point(0, 0);
-            this.openSwitch.Margin = new System.Windows.Forms.Padding(0);
-            this.openSwitch.MouseLocation = new System.Drawing.Point(-1, -1);
-            this.openSwitch.MouseState = MaterialSkin.MouseState.HOVER;
-            this.openSwitch.Name = "openSwitch";
-            this.openSwitch.Ripple = true;
-            this.openSwitch.Size = new System.Drawing.Size(104, 24);
-            this.openSwitch.TabIndex = 0;
-            // 
-            // txtKillName
-            // 
-            this.txtKillName.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtKillName.Depth = 0;
-            this.txtKillName.Font = new System.Drawing.Font("思源黑体 CN Regular", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.txtKillName.LeadingIcon = null;
-            this.txtKillName.Location = new System.Drawing.Point(0, 0);
-            this.txtKillName.MaxLength = 50;
-            this.txtKillName.MouseState = MaterialSkin.MouseState.HOVER;
-            this.txtKillName.Multiline = false;
-            this.txtKillName.Name = "txtKillName";
-            this.txtKillName.Size = new System.Drawing.Size(100, 50);
-            this.txtKillName.TabIndex = 0;
-            this.txtKillName.Text = "";
-            this.txtKillName.TrailingIcon = null;
-            // 
-            // txtKillUpTime
-            // 
-            this.txtKillUpTime.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtKillUpTime.Depth = 0;
-            this.txtKillUpTime.Font = new System.Drawing.Font("思源黑体 CN Regular", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.txtKillUpTime.LeadingIcon = null;
-            this.txtKillUpTime.Location = new System.Drawing.Point(0, 0);
-            this.txtKillUpTime.MaxLength = 50;
-            this.txtKillUpTime.MouseState = MaterialSkin.MouseState.HOVER;
-            this.txtKillUpTime.Multiline = false;
-            this.txtKillUpTime.Name = "txtKillUpTime";
-            this.txtKillUpTime.Size = new System.Drawing.Size(100, 50);
-            this.txtKillUpTime.TabIndex = 0;
-            this.txtKillUpTime.Text = "";
-            this.txtKillUpTime.TrailingIcon = null;
-            // 
-            // txtKillDownTime
-            // 
-            this.txtKillDownTime.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtKillDownTime.Depth = 0;
-            this.txtKillDownTime.Font = new System.Drawing.Font("思源黑体 CN Regular", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.txtKillDownTime.LeadingIcon = null;
-            this.txtKillDownTime.Location = new System.Drawing.Point(0, 0);
-            this.txtKillDownTime.MaxLength = 50;
-            this.txtKillDownTime.MouseState = MaterialSkin.MouseState.HOVER;
-            this.txtKillDownTime.Multiline = false;
-            this.txtKillDownTime.Name = "txtKillDownTime";
-            this.txtKillDownTime.Size = new System.Drawing.Size(100, 50);
-            this.txtKillDownTime.TabIndex = 0;
-            this.txtKillDownTime.Text = "";
-            this.txtKillDownTime.TrailingIcon = null;
-            // 
-            // txtKillTime
-            // 
-            this.txtKillTime.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtKillTime.Depth = 0;
-            this.txtKillTime.Font = new System.Drawing.Font("思源黑体 CN Regular", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.txtKillTime.LeadingIcon = null;
-            this.txtKillTime.Location = new System.Drawing.Point(0, 0);
-            this.txtKillTime.MaxLength = 50;
-            this.txtKillTime.MouseState = MaterialSkin.MouseState.HOVER;
-            this.txtKillTime.Multiline = false;
-            this.txtKillTime.Name = "txtKillTime";
-            this.txtKillTime.Size = new System.Drawing.Size(100, 50);
-            this.txtKillTime.TabIndex = 0;
-            this.txtKillTime.Text = "";
-            this.txtKillTime.TrailingIcon = null;
-            // 
-            // btnAdd
-            // 
-            this.btnAdd.AccentTextColor = System.Drawing.Color.FromArgb(255, 64, 129);
-            this.btnAdd.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.btnAdd.Density = MaterialSkin.Controls.MaterialButton.MaterialButtonDensity.Default;
-            this.btnAdd.Depth = 0;
-            this.btnAdd.HighEmphasis = true;
-            this.btnAdd.Icon = null;
-            this.btnAdd.Location = new System.Drawing.Point(0, 0);
-            this.btnAdd.Margin = new System.Windows.Forms.Padding(4, 6, 4, 6);
-            this.btnAdd.MouseState = MaterialSkin.MouseState.HOVER;
-            this.btnAdd.Name = "btnAdd";
-            this.btnAdd.NoAccentTextColor = System.Drawing.Color.FromArgb(63, 81, 181);
-            this.btnAdd.Size = new System.Drawing.Size(75, 36);
-            this.btnAdd.TabIndex = 0;
-            this.btnAdd.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Contained;
-            this.btnAdd.UseAccentColor = false;
-            // 
-            // btnAddSelectedRowTop
-            // 
-            this.btnAddSelectedRowTop.AccentTextColor = System.Drawing.Color.FromArgb(255, 64, 129);
-            this.btnAddSelectedRowTop.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.btnAddSelectedRowTop.Density = MaterialSkin.Controls.MaterialButton.MaterialButtonDensity.Default;
-            this.btnAddSelectedRowTop.Depth = 0;
-            this.btnAddSelectedRowTop.HighEmphasis = true;
-            this.btnAddSelectedRowTop.Icon = null;
-            this.btnAddSelectedRowTop.Location = new System.Drawing.Point(0, 0);
-            this.btnAddSelectedRowTop.Margin = new System.Windows.Forms.Padding(4, 6, 4, 6);
-            this.btnAddSelectedRowTop.MouseState = MaterialSkin.MouseState.HOVER;
-            this.btnAddSelectedRowTop.Name = "btnAddSelectedRowTop";
-            this.btnAddSelectedRowTop.NoAccentTextColor = System.Drawing.Color.FromArgb(63, 81, 181);
-            this.btnAddSelectedRowTop.Size = new System.Drawing.Size(75, 36);
-            this.btnAddSelectedRowTop.TabIndex = 0;
-            this.btnAddSelectedRowTop.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Contained;
-            this.btnAddSelectedRowTop.UseAccentColor = false;
-            // 
-            // btnAddSelectedRowBottom
-            // 
-            this.btnAddSelectedRowBottom.AccentTextColor = System.Drawing.Color.FromArgb(255, 64, 129);
-            this.btnAddSelectedRowBottom.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.btnAddSelectedRowBottom.Density = MaterialSkin.Controls.MaterialButton.MaterialButtonDensity.Default;
-            this.btnAddSelectedRowBottom.Depth = 0;
-            this.btnAddSelectedRowBottom.HighEmphasis = true;
-            this.btnAddSelectedRowBottom.Icon = null;
-            this.btnAddSelectedRowBottom.Location = new System.Drawing.Point(0, 0);
-            this.btnAddSelectedRowBottom.Margin = new System.Windows.Forms.Padding(4, 6, 4, 6);
-            this.btnAddSelectedRowBottom.MouseState = MaterialSkin.MouseState.HOVER;
-            this.btnAddSelectedRowBottom.Name = "btnAddSelectedRowBottom";
-            this.btnAddSelectedRowBottom.NoAccentTextColor = System.Drawing.Color.FromArgb(63, 81, 181);
-            this.btnAddSelectedRowBottom.Size = new System.Drawing.Size(75, 36);
-            this.btnAddSelectedRowBottom.TabIndex = 0;
-            this.btnAddSelectedRowBottom.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Contained;
-            this.btnAddSelectedRowBottom.UseAccentColor = false;
-            // 
-            // btnDelAllRow
-            // 
-            this.btnDelAllRow.AccentTextColor = System.Drawing.Color.FromArgb(255, 64, 129);
-            this.btnDelAllRow.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.btnDelAllRow.Density = MaterialSkin.Controls.MaterialButton.MaterialButtonDensity.Default;
-            this.btnDelAllRow.Depth = 0;
-            this.btnDelAllRow.HighEmphasis = true;
-            this.btnDelAllRow.Icon = null;
-            this.btnDelAllRow.Location = new System.Drawing.Point(0, 0);
-            this.btnDelAllRow.Margin = new System.Windows.Forms.Padding(4, 6, 4, 6);
-            this.btnDelAllRow.MouseState = MaterialSkin.MouseState.HOVER;
-            this.btnDelAllRow.Name = "btnDelAllRow";
-            this.btnDelAllRow.NoAccentTextColor = System.Drawing.Color.FromArgb(63, 81, 181);
-            this.btnDelAllRow.Size = new System.Drawing.Size(75, 36);
-            this.btnDelAllRow.TabIndex = 0;
-            this.btnDelAllRow.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Contained;
-            this.btnDelAllRow.UseAccentColor = false;
-            // 
-            // btnDelRow
-            // 
-            this.btnDelRow.AccentTextColor = System.Drawing.Color.FromArgb(255, 64, 129);
-            this.btnDelRow.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.btnDelRow.Density = MaterialSkin.Controls.MaterialButton.MaterialButtonDensity.Default;
-            this.btnDelRow.Depth = 0;
-            this.btnDelRow.HighEmphasis = true;
-            this.btnDelRow.Icon = null;
-            this.btnDelRow.Location = new System.Drawing.Point(0, 0);
-            this.btnDelRow.Margin = new System.Windows.Forms.Padding(4, 6, 4, 6);
-            this.btnDelRow.MouseState = MaterialSkin.MouseState.HOVER;
-            this.btnDelRow.Name = "btnDelRow";
-            this.btnDelRow.NoAccentTextColor = System.Drawing.Color.FromArgb(63, 81, 181);
-            this.btnDelRow.Size = new System.Drawing.Size(75, 36);
-            this.btnDelRow.TabIndex = 0;
-            this.btnDelRow.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Contained;
-            this.btnDelRow.UseAccentColor = false;
-            // 
-            // killListView
-            // 
-            this.killListView.AutoSizeTable = false;
-            this.killListView.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
-            this.killListView.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.killListView.Depth = 0;
-            this.killListView.FullRowSelect = true;
-            this.killListView.HideSelection = false;
-            this.killListView.Location = new System.Drawing.Point(0, 0);
-            this.killListView.MinimumSize = new System.Drawing.Size(200, 100);
-            this.killListView.MouseLocation = new System.Drawing.Point(-1, -1);
-            this.killListView.MouseState = MaterialSkin.MouseState.OUT;
-            this.killListView.Name = "killListView";
-            this.killListView.OwnerDraw = true;
-            this.killListView.Size = new System.Drawing.Size(200, 100);
-            this.killListView.TabIndex = 0;
-            this.killListView.UseCompatibleStateImageBehavior = false;
-            this.killListView.View = System.Windows.Forms.View.Details;
-            // 
             // mainPageTabSelector
             // 
             this.mainPageTabSelector.Anchor = System.Windows.Forms.AnchorStyles.None;
@@ -441,105 +216,10 @@ namespace MiriDor.App
             this.btnSaveKaDao.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Contained;
             this.btnSaveKaDao.UseAccentColor = false;
             // 
-            // btnSideFirst
-            // 
-            this.btnSideFirst.AccentTextColor = System.Drawing.Color.FromArgb(255, 64, 129);
-            this.btnSideFirst.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.btnSideFirst.Density = MaterialSkin.Controls.MaterialButton.MaterialButtonDensity.Default;
-            this.btnSideFirst.Depth = 0;
-            this.btnSideFirst.HighEmphasis = true;
-            this.btnSideFirst.Icon = null;
-            this.btnSideFirst.Location = new System.Drawing.Point(4, 6);
-            this.btnSideFirst.Margin = new System.Windows.Forms.Padding(4, 6, 4, 6);
-            this.btnSideFirst.MouseState = MaterialSkin.MouseState.HOVER;
-            this.btnSideFirst.Name = "btnSideFirst";
-            this.btnSideFirst.NoAccentTextColor = System.Drawing.Color.FromArgb(63, 81, 181);
-            this.btnSideFirst.Size = new System.Drawing.Size(64, 35);
-            this.btnSideFirst.TabIndex = 4;
-            this.btnSideFirst.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Contained;
-            this.btnSideFirst.UseAccentColor = false;
-            // 
-            // btnSideSecond
-            // 
-            this.btnSideSecond.AccentTextColor = System.Drawing.Color.FromArgb(255, 64, 129);
-            this.btnSideSecond.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.btnSideSecond.Density = MaterialSkin.Controls.MaterialButton.MaterialButtonDensity.Default;
-            this.btnSideSecond.Depth = 0;
-            this.btnSideSecond.HighEmphasis = true;
-            this.btnSideSecond.Icon = null;
-            this.btnSideSecond.Location = new System.Drawing.Point(4, 53);
-            this.btnSideSecond.Margin = new System.Windows.Forms.Padding(4, 6, 4, 6);
-            this.btnSideSecond.MouseState = MaterialSkin.MouseState.HOVER;
-            this.btnSideSecond.Name = "btnSideSecond";
-            this.btnSideSecond.NoAccentTextColor = System.Drawing.Color.FromArgb(63, 81, 181);
-            this.btnSideSecond.Size = new System.Drawing.Size(64, 35);
-            this.btnSideSecond.TabIndex = 3;
-            this.btnSideSecond.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Contained;
-            this.btnSideSecond.UseAccentColor = false;
-            // 
-            // btnMiddle
-            // 
-            this.btnMiddle.AccentTextColor = System.Drawing.Color.FromArgb(255, 64, 129);
-            this.btnMiddle.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.btnMiddle.Density = MaterialSkin.Controls.MaterialButton.MaterialButtonDensity.Default;
-            this.btnMiddle.Depth = 0;
-            this.btnMiddle.HighEmphasis = true;
-            this.btnMiddle.Icon = null;
-            this.btnMiddle.Location = new System.Drawing.Point(4, 100);
-            this.btnMiddle.Margin = new System.Windows.Forms.Padding(4, 6, 4, 6);
-            this.btnMiddle.MouseState = MaterialSkin.MouseState.HOVER;
-            this.btnMiddle.Name = "btnMiddle";
-            this.btnMiddle.NoAccentTextColor = System.Drawing.Color.FromArgb(63, 81, 181);
-            this.btnMiddle.Size = new System.Drawing.Size(64, 35);
-            this.btnMiddle.TabIndex = 2;
-            this.btnMiddle.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Contained;
-            this.btnMiddle.UseAccentColor = false;
-            // 
-            // btnLeft
-            // 
-            this.btnLeft.AccentTextColor = System.Drawing.Color.FromArgb(255, 64, 129);
-            this.btnLeft.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.btnLeft.Density = MaterialSkin.Controls.MaterialButton.MaterialButtonDensity.Default;
-            this.btnLeft.Depth = 0;
-            this.btnLeft.HighEmphasis = true;
-            this.btnLeft.Icon = null;
-            this.btnLeft.Location = new System.Drawing.Point(4, 147);
-            this.btnLeft.Margin = new System.Windows.Forms.Padding(4, 6, 4, 6);
-            this.btnLeft.MouseState = MaterialSkin.MouseState.HOVER;
-            this.btnLeft.Name = "btnLeft";
-            this.btnLeft.NoAccentTextColor = System.Drawing.Color.FromArgb(63, 81, 181);
-            this.btnLeft.Size = new System.Drawing.Size(64, 35);
-            this.btnLeft.TabIndex = 1;
-            this.btnLeft.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Contained;
-            this.btnLeft.UseAccentColor = false;
-            // 
-            // btnRight
-            // 
-            this.btnRight.AccentTextColor = System.Drawing.Color.FromArgb(255, 64, 129);
-            this.btnRight.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.btnRight.Density = MaterialSkin.Controls.MaterialButton.MaterialButtonDensity.Default;
-            this.btnRight.Depth = 0;
-            this.btnRight.HighEmphasis = true;
-            this.btnRight.Icon = null;
-            this.btnRight.Location = new System.Drawing.Point(4, 194);
-            this.btnRight.Margin = new System.Windows.Forms.Padding(4, 6, 4, 6);
-            this.btnRight.MouseState = MaterialSkin.MouseState.HOVER;
-            this.btnRight.Name = "btnRight";
-            this.btnRight.NoAccentTextColor = System.Drawing.Color.FromArgb(63, 81, 181);
-            this.btnRight.Size = new System.Drawing.Size(64, 35);
-            this.btnRight.TabIndex = 0;
-            this.btnRight.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Contained;
-            this.btnRight.UseAccentColor = false;
-            // 
             // tableLayoutPanel1
             // 
             this.tableLayoutPanel1.ColumnCount = 1;
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanel1.Controls.Add(this.btnRight, 0, 4);
-            this.tableLayoutPanel1.Controls.Add(this.btnLeft, 0, 3);
-            this.tableLayoutPanel1.Controls.Add(this.btnMiddle, 0, 2);
-            this.tableLayoutPanel1.Controls.Add(this.btnSideSecond, 0, 1);
-            this.tableLayoutPanel1.Controls.Add(this.btnSideFirst, 0, 0);
             this.tableLayoutPanel1.Controls.Add(this.btnSaveKaDao, 0, 7);
             this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(0, 0);
@@ -597,35 +277,13 @@ namespace MiriDor.App
 
         #endregion
 
-        private MaterialSkin.Controls.MaterialListView killListView;
-        private System.Windows.Forms.ColumnHeader killName;
-        private System.Windows.Forms.ColumnHeader killUpTime;
-        private System.Windows.Forms.ColumnHeader killDownTime;
-        private System.Windows.Forms.ColumnHeader killTime;
-        private System.Windows.Forms.ColumnHeader row_id;
-        private MaterialSkin.Controls.MaterialButton btnDelAllRow;
-        private MaterialSkin.Controls.MaterialButton btnDelRow;
         private System.Windows.Forms.SplitContainer splitContainer3;
         private MaterialSkin.Controls.MaterialMultiLineTextBox materialMultiLineTextBox1;
         private MaterialSkin.Controls.MaterialButton btnGoToSite;
-        private MaterialSkin.Controls.MaterialSwitch openSwitch;
-        private MaterialSkin.Controls.MaterialTextBox txtKillName;
-        private MaterialSkin.Controls.MaterialTextBox txtKillUpTime;
-        private MaterialSkin.Controls.MaterialTextBox txtKillDownTime;
-        private MaterialSkin.Controls.MaterialTextBox txtKillTime;
-        private MaterialSkin.Controls.MaterialButton btnAdd;
-        private MaterialSkin.Controls.MaterialButton btnAddSelectedRowTop;
-        private MaterialSkin.Controls.MaterialButton btnAddSelectedRowBottom;
-        private MaterialSkin.Controls.MaterialButton btnReplaceSelectedRow;
         private System.Windows.Forms.TabPage auctionPage;
         private System.Windows.Forms.TabPage declarationTabPage;
         private MaterialSkin.Controls.MaterialTabSelector mainPageTabSelector;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private MaterialSkin.Controls.MaterialButton btnRight;
-        private MaterialSkin.Controls.MaterialButton btnLeft;
-        private MaterialSkin.Controls.MaterialButton btnMiddle;
-        private MaterialSkin.Controls.MaterialButton btnSideSecond;
-        private MaterialSkin.Controls.MaterialButton btnSideFirst;
         private MaterialSkin.Controls.MaterialButton btnSaveKaDao;
     }
 }

@@ -4,14 +4,11 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using MiriDor.Machine;
 using MiriDor.Utils;
 using MiriDor.Storage;
 using MiriDor.Model;
 using System.Threading.Tasks;
 using System.IO.Ports;
-using MiriDor.Keyboard;
-using MiriDor.Arduino;
 
 namespace MiriDor.App
 {

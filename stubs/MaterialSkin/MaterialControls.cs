@@ -1,0 +1,91 @@
+// Stand-in for the MaterialSkin library's controls (MaterialButton, MaterialTextBox,
+// MaterialMultiLineTextBox, MaterialLabel, MaterialSwitch, MaterialListView): the NuGet registry
+// serves neither MaterialSkin nor MaterialSkin.2, so each control is its Windows Forms counterpart
+// with the extra properties the program's designers set, kept as plain values.
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace MaterialSkin.Controls
+{
+    public class MaterialButton : Button
+    {
+        public enum MaterialButtonType
+        {
+            Text,
+            Outlined,
+            Contained
+        }
+
+        public enum MaterialButtonDensity
+        {
+            Default
+        }
+
+        public Color AccentTextColor { get; set; }
+        public MaterialButtonDensity Density { get; set; }
+        public int Depth { get; set; }
+        public bool HighEmphasis { get; set; }
+        public Image Icon { get; set; }
+        public MouseState MouseState { get; set; }
+        public Color NoAccentTextColor { get; set; }
+        public MaterialButtonType Type { get; set; }
+        public bool UseAccentColor { get; set; }
+    }
+
+    public class MaterialTextBox : TextBox
+    {
+        public int Depth { get; set; }
+        public string Hint { get; set; }
+        public Image LeadingIcon { get; set; }
+        public MouseState MouseState { get; set; }
+        public Image TrailingIcon { get; set; }
+    }
+
+    public class MaterialMultiLineTextBox : RichTextBox
+    {
+        public int Depth { get; set; }
+        public MouseState MouseState { get; set; }
+    }
+
+    public class MaterialLabel : Label
+    {
+        public int Depth { get; set; }
+        public MaterialSkinManager.fontType FontType { get; set; }
+        public MouseState MouseState { get; set; }
+    }
+
+    public class MaterialSwitch : CheckBox
+    {
+        public int Depth { get; set; }
+        public Point MouseLocation { get; set; }
+        public MouseState MouseState { get; set; }
+        public bool Ripple { get; set; }
+    }
+
+    public class MaterialListView : ListView
+    {
+        public bool AutoSizeTable { get; set; }
+        public int Depth { get; set; }
+        public Point MouseLocation { get; set; }
+        public MouseState MouseState { get; set; }
+
+        // 设计器打开了 OwnerDraw：表头和各行按默认样式绘制
+        protected override void OnDrawColumnHeader(DrawListViewColumnHeaderEventArgs e)
+        {
+            e.DrawDefault = true;
+            base.OnDrawColumnHeader(e);
+        }
+
+        protected override void OnDrawItem(DrawListViewItemEventArgs e)
+        {
+            e.DrawDefault = true;
+            base.OnDrawItem(e);
+        }
+
+        protected override void OnDrawSubItem(DrawListViewSubItemEventArgs e)
+        {
+            e.DrawDefault = true;
+            base.OnDrawSubItem(e);
+        }
+    }
+}
