@@ -95,6 +95,7 @@ namespace MiriDor.App
                 }
                 if (string.IsNullOrEmpty(txtKaDaoTitle.Text))
                 {
+                    btnShare.Enabled = true;
                     MaterialMessageBox.Show("请填写标题！", "提示", true);
                     return;
                 }

@@ -33,10 +33,11 @@ namespace MiriDor.Utils
             public User Data { get; set; }
         }
 
-        private static AppSection Settings
-        {
-            get { return (AppSection)ConfigurationManager.GetSection("appSection"); }
-        }
+        /// <summary>
+        /// Read from the exe's config file itself: under Mono, once System.Web's HttpUtility has run,
+        /// ConfigurationManager.GetSection no longer finds the program's own sections.
+        /// </summary>
+        private static readonly AppSection Settings = (AppSection)ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).GetSection("appSection");
 
         /// <summary>
         /// POSTs obj as JSON to url and returns the reply's text. Throws on any failure.

@@ -51,6 +51,8 @@ namespace Backend
                 }
                 byte[] bytes = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(reply));
                 ctx.Response.ContentType = "application/json; charset=utf-8";
+                // 每次请求后断开，重启后客户端不会拿旧连接
+                ctx.Response.KeepAlive = false;
                 ctx.Response.ContentLength64 = bytes.Length;
                 ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
                 ctx.Response.Close();
