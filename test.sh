@@ -6,6 +6,7 @@ need=""
 command -v mono >/dev/null || need="$need mono-complete"
 command -v Xvfb >/dev/null || need="$need xvfb"
 command -v xdotool >/dev/null || need="$need xdotool"
+command -v xwininfo >/dev/null || need="$need x11-utils"
 command -v gcc >/dev/null || need="$need gcc"
 [ -f /usr/include/X11/extensions/record.h ] || need="$need libx11-dev libxtst-dev"
 if [ -n "$need" ]; then
@@ -22,7 +23,7 @@ sleep 1
 export LD_LIBRARY_PATH="$PWD/stubs/native/build" PATH="$PWD/stubs:$PATH"
 runner="$(dotnet nuget locals global-packages -l | sed 's/^[^:]*: *//')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 set +e
-mono "$runner" tests/bin/Debug/net48/MiriDor.Tests.dll -appdomains required -parallel none | tee /tmp/miridor-tests.log
+mono "$runner" tests/bin/Debug/net48/MiriDor.Tests.exe -appdomains required -parallel none | tee /tmp/miridor-tests.log
 rc=${PIPESTATUS[0]}
 set -e
 # The plain closing line: N passed, N failed.

@@ -151,7 +151,7 @@ namespace MiriDor.Tests
             }
             finally
             {
-                App.Xdotool("mouseup 8");
+                App.Run("xdotool", "mouseup 8");
                 GlobalVar.canUse = false;
                 Console.SetOut(console);
                 if (form != null)
@@ -172,14 +172,14 @@ namespace MiriDor.Tests
             hook.StartHook();
             try
             {
-                App.Xdotool("key a");
+                App.Run("xdotool", "key a");
                 Assert.True(SpinWait.SpinUntil(() => seen.Count >= 3, 10000));
             }
             finally
             {
                 hook.StopHook();
             }
-            App.Xdotool("key b");
+            App.Run("xdotool", "key b");
             Thread.Sleep(1000);
             Assert.Equal(new[] { "down A", "press a", "up A" }, seen.ToArray());
         }
@@ -246,13 +246,13 @@ namespace MiriDor.Tests
         private static List<int> Hold(Capture output, int ms, bool pressing)
         {
             int start = output.ToString().Length;
-            App.Xdotool("mousedown 8");
+            App.Run("xdotool", "mousedown 8");
             if (pressing)
             {
                 Assert.True(SpinWait.SpinUntil(() => output.ToString().IndexOf("KEY DOWN", start) >= 0, 10000));
             }
             Thread.Sleep(ms);
-            App.Xdotool("mouseup 8");
+            App.Run("xdotool", "mouseup 8");
             // 正在按的键按完
             Thread.Sleep(500);
             string held = output.ToString().Substring(start);

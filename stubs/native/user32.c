@@ -102,6 +102,9 @@ static Display *state_display = NULL;
 /* Set while a keyboard hook procedure runs on its thread */
 static __thread unsigned char *current_keys = NULL;
 
+/* The hook whose procedure runs on this thread */
+static __thread hook *in_proc = NULL;
+
 static int keysym_to_vk(KeySym sym)
 {
     if (sym >= XK_a && sym <= XK_z)
@@ -233,6 +236,34 @@ static void read_keyboard(Display *dpy, unsigned char *keys)
         keys[VK_CAPITAL] |= 0x01;
 }
 
+/* One hook procedure call, made on a short-lived thread of its own: Mono attaches the thread
+ * that calls into managed code, and a thread that stays attached after returning to this
+ * native loop stops Environment.Exit from ever finishing. */
+typedef struct
+{
+    hook *h;
+    int msg;
+    void *data;
+    unsigned char *keys;
+} hook_call;
+
+static void *call_thread(void *arg)
+{
+    hook_call *c = (hook_call *)arg;
+    current_keys = c->keys;
+    in_proc = c->h;
+    c->h->proc(0, c->msg, c->data);
+    return NULL;
+}
+
+static void call_proc(hook *h, int msg, void *data, unsigned char *keys)
+{
+    hook_call c = { h, msg, data, keys };
+    pthread_t caller;
+    if (pthread_create(&caller, NULL, call_thread, &c) == 0)
+        pthread_join(caller, NULL);
+}
+
 static void key_event(hook *h, int down, int keycode, uint32_t time)
 {
     KBDLLHOOKSTRUCT k;
@@ -252,9 +283,7 @@ static void key_event(hook *h, int down, int keycode, uint32_t time)
     if (!down)
         set_key(h->keys, vk, 0);
     int msg = down ? (sys ? WM_SYSKEYDOWN : WM_KEYDOWN) : (sys ? WM_SYSKEYUP : WM_KEYUP);
-    current_keys = h->keys;
-    h->proc(0, msg, &k);
-    current_keys = NULL;
+    call_proc(h, msg, &k, h->keys);
 }
 
 static void button_event(hook *h, int down, int button, int x, int y, uint32_t time)
@@ -275,7 +304,7 @@ static void button_event(hook *h, int down, int button, int x, int y, uint32_t t
     m.x = x;
     m.y = y;
     m.time = time;
-    h->proc(0, msg, &m);
+    call_proc(h, msg, &m, NULL);
 }
 
 static void record_callback(XPointer priv, XRecordInterceptData *d)
@@ -440,7 +469,7 @@ int UnhookWindowsHookEx(int hhk)
     if (h == NULL)
         return 0;
     h->stop = 1;
-    if (pthread_equal(pthread_self(), h->thread))
+    if (in_proc == h)
     {
         /* Called from its own hook procedure: the thread ends and frees itself */
         h->detached = 1;
