@@ -10,5 +10,5 @@ backend=$!
 trap 'kill $backend' EXIT
 # 等后端开始监听
 for i in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/18080) 2>/dev/null && break; sleep 0.2; done
-export LD_LIBRARY_PATH="$PWD/stubs/native/build" PATH="$PWD/stubs:$PATH"
+export LD_LIBRARY_PATH="$PWD/stubs/native/build" PATH="$PWD/stubs:$PATH" FONTCONFIG_FILE="$PWD/stubs/fonts.conf"
 mono src/bin/Debug/net48/MiriDor.exe

@@ -9,6 +9,7 @@ command -v xdotool >/dev/null || need="$need xdotool"
 command -v xwininfo >/dev/null || need="$need x11-utils"
 command -v gcc >/dev/null || need="$need gcc"
 [ -f /usr/include/X11/extensions/record.h ] || need="$need libx11-dev libxtst-dev"
+[ -d /usr/share/fonts/truetype/wqy ] || need="$need fonts-wqy-microhei"
 if [ -n "$need" ]; then
     apt-get update
     DEBIAN_FRONTEND=noninteractive apt-get install -y $need
@@ -20,7 +21,7 @@ Xvfb $DISPLAY -screen 0 1280x800x24 >/dev/null 2>&1 &
 xvfb=$!
 trap 'kill $xvfb' EXIT
 sleep 1
-export LD_LIBRARY_PATH="$PWD/stubs/native/build" PATH="$PWD/stubs:$PATH"
+export LD_LIBRARY_PATH="$PWD/stubs/native/build" PATH="$PWD/stubs:$PATH" FONTCONFIG_FILE="$PWD/stubs/fonts.conf"
 runner="$(dotnet nuget locals global-packages -l | sed 's/^[^:]*: *//')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 set +e
 mono "$runner" tests/bin/Debug/net48/MiriDor.Tests.exe -appdomains required -parallel none | tee /tmp/miridor-tests.log

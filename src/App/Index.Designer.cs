@@ -18,40 +18,24 @@ namespace MiriDor.App
             this.txtUsername = new MaterialSkin.Controls.MaterialTextBox();
             this.txtPassword = new MaterialSkin.Controls.MaterialTextBox();
             this.btnLogin = new MaterialSkin.Controls.MaterialButton();
-            this.lblUsername = new MaterialSkin.Controls.MaterialLabel();
-            this.lblPassword = new MaterialSkin.Controls.MaterialLabel();
             this.SuspendLayout();
-            // 
-            // lblUsername
-            // 
-            this.lblUsername.AutoSize = true;
-            this.lblUsername.Location = new System.Drawing.Point(40, 95);
-            this.lblUsername.Name = "lblUsername";
-            this.lblUsername.Text = "用户名";
-            // 
-            // lblPassword
-            // 
-            this.lblPassword.AutoSize = true;
-            this.lblPassword.Location = new System.Drawing.Point(40, 145);
-            this.lblPassword.Name = "lblPassword";
-            this.lblPassword.Text = "密码";
             // 
             // txtUsername
             // 
             this.txtUsername.Hint = "用户名";
-            this.txtUsername.Location = new System.Drawing.Point(100, 90);
+            this.txtUsername.Location = new System.Drawing.Point(40, 90);
             this.txtUsername.MaxLength = 50;
             this.txtUsername.Name = "txtUsername";
-            this.txtUsername.Size = new System.Drawing.Size(240, 30);
+            this.txtUsername.Size = new System.Drawing.Size(300, 30);
             this.txtUsername.TabIndex = 0;
             // 
             // txtPassword
             // 
             this.txtPassword.Hint = "密码";
-            this.txtPassword.Location = new System.Drawing.Point(100, 140);
+            this.txtPassword.Location = new System.Drawing.Point(40, 140);
             this.txtPassword.MaxLength = 50;
             this.txtPassword.Name = "txtPassword";
-            this.txtPassword.Size = new System.Drawing.Size(240, 30);
+            this.txtPassword.Size = new System.Drawing.Size(300, 30);
             this.txtPassword.TabIndex = 1;
             this.txtPassword.UseSystemPasswordChar = true;
             // 
@@ -69,8 +53,6 @@ namespace MiriDor.App
             // 
             this.AcceptButton = this.btnLogin;
             this.ClientSize = new System.Drawing.Size(380, 270);
-            this.Controls.Add(this.lblUsername);
-            this.Controls.Add(this.lblPassword);
             this.Controls.Add(this.txtUsername);
             this.Controls.Add(this.txtPassword);
             this.Controls.Add(this.btnLogin);
@@ -86,7 +68,5 @@ namespace MiriDor.App
         private MaterialSkin.Controls.MaterialTextBox txtUsername;
         private MaterialSkin.Controls.MaterialTextBox txtPassword;
         private MaterialSkin.Controls.MaterialButton btnLogin;
-        private MaterialSkin.Controls.MaterialLabel lblUsername;
-        private MaterialSkin.Controls.MaterialLabel lblPassword;
     }
 }

@@ -1,7 +1,8 @@
 // Stand-in for the MaterialSkin library's controls (MaterialButton, MaterialTextBox,
 // MaterialMultiLineTextBox, MaterialLabel, MaterialSwitch, MaterialListView): the NuGet registry
 // serves neither MaterialSkin nor MaterialSkin.2, so each control is its Windows Forms counterpart
-// with the extra properties the program's designers set, kept as plain values.
+// with the extra properties the program's designers set, kept as plain values; a text box shows
+// its hint while empty.
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -34,8 +35,48 @@ namespace MaterialSkin.Controls
 
     public class MaterialTextBox : TextBox
     {
+        /// <summary>
+        /// The hint shows in grey inside the box while it is empty and not focused.
+        /// </summary>
+        private readonly Label hintLabel = new Label { AutoSize = true, ForeColor = SystemColors.GrayText, Location = new Point(1, 1), Cursor = Cursors.IBeam };
+
+        public MaterialTextBox()
+        {
+            hintLabel.Click += (s, e) => Focus();
+            Controls.Add(hintLabel);
+        }
+
         public int Depth { get; set; }
-        public string Hint { get; set; }
+
+        public string Hint
+        {
+            get { return hintLabel.Text; }
+            set { hintLabel.Text = value; ShowHint(); }
+        }
+
+        protected override void OnTextChanged(System.EventArgs e)
+        {
+            base.OnTextChanged(e);
+            ShowHint();
+        }
+
+        protected override void OnGotFocus(System.EventArgs e)
+        {
+            base.OnGotFocus(e);
+            ShowHint();
+        }
+
+        protected override void OnLostFocus(System.EventArgs e)
+        {
+            base.OnLostFocus(e);
+            ShowHint();
+        }
+
+        private void ShowHint()
+        {
+            hintLabel.Visible = Text.Length == 0 && !Focused;
+        }
+
         public Image LeadingIcon { get; set; }
         public MouseState MouseState { get; set; }
         public Image TrailingIcon { get; set; }
