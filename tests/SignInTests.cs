@@ -85,6 +85,15 @@ namespace MiriDor.Tests
             TabControl tabs = Ui.Find<TabControl>(page, "mainPageTabControl");
             Assert.Equal(new[] { "卡刀功能", "卡刀数据", "逃税计算", "个人中心", "免责声明" }, Ui.Run(() => tabs.TabPages.Cast<TabPage>().Select(t => t.Text).ToArray()));
             Assert.IsType<MouseMacroForm>(Ui.Run(() => tabs.TabPages[0].Controls[0]));
+            // 卡刀功能页里像用户那样点在各框的提示上打字，再添加
+            Control editor = Ui.Run(() => tabs.TabPages[0].Controls[0]);
+            Ui.KeyIn(editor, "txtKillName", "Q");
+            Ui.KeyIn(editor, "txtKillUpTime", "30");
+            Ui.KeyIn(editor, "txtKillDownTime", "40");
+            Ui.KeyIn(editor, "txtKillTime", "5");
+            Ui.Click(editor, "btnAdd");
+            Assert.Equal("Q", GlobalVar.killList01.list.Last().KillKey);
+            Assert.Equal(5, GlobalVar.killList01.list.Last().KillTime);
             Ui.Run(() => tabs.SelectedIndex = 3);
             Assert.Equal("用户名：zhangsan", Ui.Run(() => Ui.Find<Control>(tabs.TabPages[3], "lblUsername").Text));
             Ui.Run(() => tabs.SelectedIndex = 4);

@@ -35,46 +35,43 @@ namespace MaterialSkin.Controls
 
     public class MaterialTextBox : TextBox
     {
-        /// <summary>
-        /// The hint shows in grey inside the box while it is empty and not focused.
-        /// </summary>
-        private readonly Label hintLabel = new Label { AutoSize = true, ForeColor = SystemColors.GrayText, Location = new Point(1, 1), Cursor = Cursors.IBeam };
-
-        public MaterialTextBox()
-        {
-            hintLabel.Click += (s, e) => Focus();
-            Controls.Add(hintLabel);
-        }
+        private string hint;
 
         public int Depth { get; set; }
 
+        /// <summary>
+        /// The hint shows in grey inside the box while it is empty and not focused.
+        /// </summary>
         public string Hint
         {
-            get { return hintLabel.Text; }
-            set { hintLabel.Text = value; ShowHint(); }
-        }
-
-        protected override void OnTextChanged(System.EventArgs e)
-        {
-            base.OnTextChanged(e);
-            ShowHint();
+            get { return hint; }
+            set { hint = value; Invalidate(); }
         }
 
         protected override void OnGotFocus(System.EventArgs e)
         {
             base.OnGotFocus(e);
-            ShowHint();
+            Invalidate();
         }
 
         protected override void OnLostFocus(System.EventArgs e)
         {
             base.OnLostFocus(e);
-            ShowHint();
+            Invalidate();
         }
 
-        private void ShowHint()
+        // 提示直接画在框上，不用子控件：Mono 下选项卡里的文本框有了子控件就收不到输入
+        protected override void WndProc(ref Message m)
         {
-            hintLabel.Visible = Text.Length == 0 && !Focused;
+            base.WndProc(ref m);
+            const int WM_PAINT = 0x000F;
+            if (m.Msg == WM_PAINT && Text.Length == 0 && !Focused && !string.IsNullOrEmpty(hint))
+            {
+                using (Graphics g = CreateGraphics())
+                {
+                    TextRenderer.DrawText(g, hint, Font, new Point(1, 1), SystemColors.GrayText);
+                }
+            }
         }
 
         public Image LeadingIcon { get; set; }
