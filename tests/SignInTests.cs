@@ -84,9 +84,8 @@ namespace MiriDor.Tests
 
             TabControl tabs = Ui.Find<TabControl>(page, "mainPageTabControl");
             Assert.Equal(new[] { "卡刀功能", "卡刀数据", "逃税计算", "个人中心", "免责声明" }, Ui.Run(() => tabs.TabPages.Cast<TabPage>().Select(t => t.Text).ToArray()));
-            Assert.IsType<MouseMacroForm>(Ui.Run(() => tabs.TabPages[0].Controls[0]));
             // 卡刀功能页里像用户那样点在各框的提示上打字，再添加
-            Control editor = Ui.Run(() => tabs.TabPages[0].Controls[0]);
+            Control editor = Assert.IsType<MouseMacroForm>(Ui.Run(() => tabs.TabPages[0].Controls[0]));
             Ui.KeyIn(editor, "txtKillName", "Q");
             Ui.KeyIn(editor, "txtKillUpTime", "30");
             Ui.KeyIn(editor, "txtKillDownTime", "40");

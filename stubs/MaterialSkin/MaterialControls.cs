@@ -35,18 +35,12 @@ namespace MaterialSkin.Controls
 
     public class MaterialTextBox : TextBox
     {
-        private string hint;
-
         public int Depth { get; set; }
 
         /// <summary>
         /// The hint shows in grey inside the box while it is empty and not focused.
         /// </summary>
-        public string Hint
-        {
-            get { return hint; }
-            set { hint = value; Invalidate(); }
-        }
+        public string Hint { get; set; }
 
         protected override void OnGotFocus(System.EventArgs e)
         {
@@ -65,11 +59,11 @@ namespace MaterialSkin.Controls
         {
             base.WndProc(ref m);
             const int WM_PAINT = 0x000F;
-            if (m.Msg == WM_PAINT && Text.Length == 0 && !Focused && !string.IsNullOrEmpty(hint))
+            if (m.Msg == WM_PAINT && Text.Length == 0 && !Focused && !string.IsNullOrEmpty(Hint))
             {
                 using (Graphics g = CreateGraphics())
                 {
-                    TextRenderer.DrawText(g, hint, Font, new Point(1, 1), SystemColors.GrayText);
+                    TextRenderer.DrawText(g, Hint, Font, new Point(1, 1), SystemColors.GrayText);
                 }
             }
         }
