@@ -88,6 +88,9 @@ namespace MiriDor.Tests
             Ui.Click(form, "btnRefresh");
             Assert.Equal(new[] { "1" }, Kids(form));
             Assert.Equal("1", Ui.Run(() => Ui.Find<Control>(form, "lblPage").Text));
+            // 页码一行从左往右读：第 当前页 页 共 总页数 页
+            Assert.Equal("第1页共1页", Ui.Run(() => string.Concat(Ui.Find<Control>(form, "lblPage").Parent.Controls.OfType<Label>()
+                .Where(l => l.Top == Ui.Find<Control>(form, "lblPage").Top).OrderBy(l => l.Left).Select(l => l.Text))));
             Ui.Run(() => form.Dispose());
         }
 

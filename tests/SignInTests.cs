@@ -3,9 +3,11 @@ using MiriDor.Model;
 using MiriDor.Storage;
 using MiriDor.Utils;
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -93,6 +95,13 @@ namespace MiriDor.Tests
             Ui.Click(editor, "btnAdd");
             Assert.Equal("Q", GlobalVar.killList01.list.Last().KillKey);
             Assert.Equal(5, GlobalVar.killList01.list.Last().KillTime);
+            // 卡刀数据页第一次打开时取列表：只在界面线程上改列表（.NET 在调试器下查跨线程访问，这里打开同样的检查）
+            typeof(MouseMacroDataForm).GetField("kaDaoDataLoadedList", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new List<MyKadaoData>());
+            Control.CheckForIllegalCrossThreadCalls = true;
+            Ui.Run(() => tabs.SelectedIndex = 1);
+            bool listed = SpinWait.SpinUntil(() => Ui.Run(() => Ui.Find<ListView>(tabs.TabPages[1], "kaDaoDataListView").Items.Count) == 5, 10000);
+            Control.CheckForIllegalCrossThreadCalls = false;
+            Assert.True(listed);
             Ui.Run(() => tabs.SelectedIndex = 3);
             Assert.Equal("用户名：zhangsan", Ui.Run(() => Ui.Find<Control>(tabs.TabPages[3], "lblUsername").Text));
             Ui.Run(() => tabs.SelectedIndex = 4);

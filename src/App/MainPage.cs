@@ -190,7 +190,12 @@ namespace MiriDor.App
         private void loadUserConfigFile()
         {
             string userInfo = FileHelper.ReadFile(userConfigFilePath);
-            if (string.IsNullOrEmpty(userInfo)) return;
+            if (string.IsNullOrEmpty(userInfo))
+            {
+                // An empty file holds no user, the same as no file.
+                quickLogin();
+                return;
+            }
             // Flattens line breaks and tabs before HTML-decoding and deserializing the saved JSON.
             userInfo = userInfo.Replace('\r', ' ').Replace('\t', ' ').Replace('\n', ' ').Trim(' ').Trim();
             User userInfoModel = JsonHelper.JsonDeserialize<User>(HttpUtility.HtmlDecode(userInfo));
@@ -214,7 +219,11 @@ namespace MiriDor.App
             if (this.WindowState == FormWindowState.Normal)
             {
                 // Fades in from opacity 0 in steps of 0.5 every 100 ms. It reaches 1.0 at about
-                // 200 ms, and the next tick stops the timer.
+                // 200 ms, and the next tick stops the timer. The last resize's timer is let go first.
+                if (Timer != null)
+                {
+                    Timer.Dispose();
+                }
                 Timer = new System.Windows.Forms.Timer();
                 Timer.Interval = 100;
                 Timer.Tick += new EventHandler(Timer_Tick);

@@ -179,7 +179,7 @@ namespace MiriDor.App
             this.materialLabel2.Name = "materialLabel2";
             this.materialLabel2.Size = new System.Drawing.Size(17, 23);
             this.materialLabel2.TabIndex = 9;
-            this.materialLabel2.Text = "第";
+            this.materialLabel2.Text = "共";
             // 
             // materialLabel1
             // 
@@ -192,7 +192,7 @@ namespace MiriDor.App
             this.materialLabel1.Name = "materialLabel1";
             this.materialLabel1.Size = new System.Drawing.Size(17, 23);
             this.materialLabel1.TabIndex = 8;
-            this.materialLabel1.Text = "共";
+            this.materialLabel1.Text = "第";
             // 
             // btnNextPage
             // 

@@ -38,8 +38,12 @@ namespace MiriDor.App
             {
                 Task task = new Task(() =>
                 {
-                    Application.DoEvents(); //强制释放界面
-                    KadaoDataList(page, pageSize);
+                    // 列表和页码只在界面线程上改
+                    BeginInvoke(new Action(() =>
+                    {
+                        Application.DoEvents(); //强制释放界面
+                        KadaoDataList(page, pageSize);
+                    }));
                 });
 
                 task.Start();

@@ -93,7 +93,7 @@ namespace MiriDor.App
                 {
                     golds = txtGolds.Text.Trim();
                 }
-                if (string.IsNullOrEmpty(txtKaDaoTitle.Text))
+                if (string.IsNullOrWhiteSpace(txtKaDaoTitle.Text))
                 {
                     btnShare.Enabled = true;
                     MaterialMessageBox.Show("请填写标题！", "提示", true);
