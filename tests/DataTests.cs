@@ -87,10 +87,11 @@ namespace MiriDor.Tests
             Ui.Click(form, "btnPrevious");
             Ui.Click(form, "btnRefresh");
             Assert.Equal(new[] { "1" }, Kids(form));
-            Assert.Equal("1", Ui.Run(() => Ui.Find<Control>(form, "lblPage").Text));
+            Control lblPage = Ui.Find<Control>(form, "lblPage");
+            Assert.Equal("1", Ui.Run(() => lblPage.Text));
             // 页码一行从左往右读：第 当前页 页 共 总页数 页
-            Assert.Equal("第1页共1页", Ui.Run(() => string.Concat(Ui.Find<Control>(form, "lblPage").Parent.Controls.OfType<Label>()
-                .Where(l => l.Top == Ui.Find<Control>(form, "lblPage").Top).OrderBy(l => l.Left).Select(l => l.Text))));
+            Assert.Equal("第1页共1页", Ui.Run(() => string.Concat(lblPage.Parent.Controls.OfType<Label>()
+                .Where(l => l.Top == lblPage.Top).OrderBy(l => l.Left).Select(l => l.Text))));
             Ui.Run(() => form.Dispose());
         }
 
