@@ -39,35 +39,35 @@ namespace MiriDor.App
             data = GlobalVar.oneKeyData;
             int buttonWidth = 180;
             int buttonHeight = 60;
-            // Going by the code, colCount is the 1-based row, with four buttons per row. rowCount
-            // is the 0-based column and starts at -1, so the first increment gives 0.
-            int colCount = 1;
-            int rowCount = -1;
+            // row is 1-based, with four buttons per row. column is 0-based and starts at -1, so
+            // the first increment gives 0.
+            int row = 1;
+            int column = -1;
             for (int i = 0; i < data.List.Count; i++)
             {
                 Button button = new Button();
                 button.Text = "【" + data.List[i].Profession + "】" + data.List[i].Title;
-                // For example, i = 5 gives ceil(6/4) = 2, the second row. rowCount cycles 0, 1, 2,
-                // 3 and wraps to 0 after 3.
-                colCount = (int)Math.Ceiling((double)(i + 1) / 4);
-                if (rowCount > 2)
+                // For example, i = 5 gives ceil(6/4) = 2, the second row. column cycles 0, 1, 2, 3
+                // and wraps to 0 after 3.
+                row = (int)Math.Ceiling((double)(i + 1) / 4);
+                if (column > 2)
                 {
-                    rowCount = 0;
+                    column = 0;
                 }
                 else
                 {
-                    rowCount++;
+                    column++;
                 }
 
                 // The first row sits at y 25 and each later row adds 60, so row 2 is at y 85. The
                 // x position is column × 180 + 30.
-                if (colCount == 1)
+                if (row == 1)
                 {
-                    button.Location = new Point(rowCount * buttonWidth + 30, colCount * 25);
+                    button.Location = new Point(column * buttonWidth + 30, row * 25);
                 }
                 else
                 {
-                    button.Location = new Point(rowCount * buttonWidth + 30, 25 + (colCount - 1) * buttonHeight);
+                    button.Location = new Point(column * buttonWidth + 30, 25 + (row - 1) * buttonHeight);
                 }
                 button.Size = new Size(buttonWidth, buttonHeight);
                 button.Parent = this;
