@@ -30,11 +30,11 @@ namespace MiriDor.App
         /// The preset id, title and keys are only stored here; the controls are filled in the Load
         /// handler.
         /// </summary>
-        public ShareForm(string id,string tl, List<Kill> lt)
+        public ShareForm(string kid,string title, List<Kill> list)
         {
-            this.list = lt;
-            this.title = tl;
-            this.kid = id;
+            this.list = list;
+            this.title = title;
+            this.kid = kid;
             this.InitializeComponent();
         }
 
