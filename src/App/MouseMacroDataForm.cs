@@ -95,24 +95,24 @@ namespace MiriDor.App
             kaDaoDataListView.BeginUpdate();
             foreach (MyKadaoData row in data)
             {
-                ListViewItem listview = new ListViewItem();
+                ListViewItem item = new ListViewItem();
 
                 // Kid must be an integer string, or Int32.Parse throws a FormatException and stops
                 // the binding part way through the page.
-                listview.ImageIndex = Int32.Parse(row.Kid);
+                item.ImageIndex = Int32.Parse(row.Kid);
 
                 //设置行文本
-                listview.Text = row.Kid;//设置第一列
+                item.Text = row.Kid;//设置第一列
                 // Subitem order fixes the column indexes the buttons read: 0 is Kid, 1 Title, 2
                 // Data, 3 Username. Reordering these lines breaks loading, sharing and deleting.
-                listview.SubItems.Add(row.Title);
-                listview.SubItems.Add(row.Data);
-                listview.SubItems.Add(row.Username);
-                listview.SubItems.Add(row.LoadNums);
-                listview.SubItems.Add(row.Golds);
-                listview.SubItems.Add(row.CreateTime.ToString());
+                item.SubItems.Add(row.Title);
+                item.SubItems.Add(row.Data);
+                item.SubItems.Add(row.Username);
+                item.SubItems.Add(row.LoadNums);
+                item.SubItems.Add(row.Golds);
+                item.SubItems.Add(row.CreateTime.ToString());
 
-                kaDaoDataListView.Items.Add(listview);
+                kaDaoDataListView.Items.Add(item);
             }
 
             kaDaoDataListView.EndUpdate();
@@ -431,15 +431,15 @@ namespace MiriDor.App
             btnPrevious.Enabled = false;
 
             // From page "1" this gives 0, so no request is made and the page stays at 1.
-            int num = Int32.Parse(page) - 1;
+            int previousPage = Int32.Parse(page) - 1;
 
-            if (num < 1)
+            if (previousPage < 1)
             {
                 btnPrevious.Enabled = true;
                 return;
             }
 
-            KadaoDataList(num.ToString(), pageSize);
+            KadaoDataList(previousPage.ToString(), pageSize);
             btnPrevious.Enabled = true;
         }
 
@@ -515,9 +515,8 @@ namespace MiriDor.App
         {
             try
             {
-                // A new search always starts at page 1 with 14 rows, the same as the pageSize
-                // default.
-                KadaoDataList("1", "14");
+                // A new search always starts at page 1.
+                KadaoDataList("1", pageSize);
             }
             catch (Exception ex)
             {
